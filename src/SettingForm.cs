@@ -48,10 +48,13 @@ namespace Puzzle
                 image_system_radio.Checked = true;
                 Select_Box.Text = Puzzle.Properties.Settings.Default.imagepath.ToString();
                 // A stored path that no longer loads leaves the preview empty, while the path text
-                // is still shown.
+                // is still shown. The preview is a copy, so the file is not kept open.
                 try
                 {
-                    preview_box.Image = Image.FromFile(Select_Box.Text);
+                    using (Image file_image = Image.FromFile(Select_Box.Text))
+                    {
+                        preview_box.Image = new Bitmap(file_image);
+                    }
                 }
                 catch
                 {
@@ -91,7 +94,10 @@ namespace Puzzle
                 Puzzle.Properties.Settings.Default.imagepath = o.FileName;
                 try
                 {
-                    preview_box.Image = Image.FromFile(o.FileName);
+                    using (Image file_image = Image.FromFile(o.FileName))
+                    {
+                        preview_box.Image = new Bitmap(file_image);
+                    }
                     Select_Box.Text = o.FileName;
                 }
                 catch(Exception ex)
@@ -104,6 +110,7 @@ namespace Puzzle
                 // CheckedChanged handler.
                 image_system_radio.Checked = true;
             }
+            o.Dispose();
         }
 
         private void n1_Click(object sender, EventArgs e)
