@@ -247,8 +247,8 @@ namespace Puzzle
             // 1*3600 = 3725. Each "00" mask allows at most 99, so the largest value is 99*3600 +
             // 99*60 + 99 = 362439.
             Puzzle.Properties.Settings.Default.timer_value = long.Parse(s_txt.Text)
-                + long.Parse((int.Parse(m_txt.Text) * 60).ToString())
-                + long.Parse((int.Parse(h_txt.Text) * 3600).ToString());
+                + long.Parse(m_txt.Text) * 60
+                + long.Parse(h_txt.Text) * 3600;
             // Save persists every setting changed while the form was open, including the image
             // choice and the check boxes.
             Puzzle.Properties.Settings.Default.Save();
