@@ -46,7 +46,7 @@ namespace Puzzle
             if (Puzzle.Properties.Settings.Default.imagetype == 1)
             {
                 image_system_radio.Checked = true;
-                Select_Box.Text = Puzzle.Properties.Settings.Default.imagepath.ToString();
+                Select_Box.Text = Puzzle.Properties.Settings.Default.imagepath;
                 // A stored path that no longer loads leaves the preview empty, while the path text
                 // is still shown. The preview is a copy, so the file is not kept open.
                 try
